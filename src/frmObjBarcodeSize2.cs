@@ -1,0 +1,9 @@
+namespace VeltaTor
+{
+    /// <summary>
+    /// バーコードのサイズ設定画面
+    /// </summary>
+    public class frmObjBarcodeSize2 : frmObjBarcodeSize
+    {
+    }
+}

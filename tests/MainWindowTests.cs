@@ -1,0 +1,78 @@
+using CustomComponent;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VeltaTor.Tests
+{
+    /// <summary>
+    /// メイン画面から開く画面の往復
+    /// </summary>
+    public class MainWindowTests
+    {
+        [Fact]
+        public void EveryCommandOpensItsDialog()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmObjText>(() => DialogRunner.Click(main, "mnuText"), f => { });
+                DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuBarcode"), f => { });
+                DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuDakuten"), f => { });
+                DialogRunner.Run<frmObjQR>(() => DialogRunner.Click(main, "mnuQR"), f => { });
+            }
+        }
+
+        [Fact]
+        public void LabelSizeIsShownAgainAfterOkAndKeptAfterCancel()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
+                    f => DialogRunner.Find<RNumTextBox>(f, "txtW").DataValue = 55);
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
+                    f => DialogRunner.Find<RNumTextBox>(f, "txtW").DataValue = 77, false);
+                double shown = 0;
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
+                    f => shown = DialogRunner.Find<RNumTextBox>(f, "txtW").DataValue, false);
+                Assert.Equal(55, shown);
+            }
+        }
+
+        [Fact]
+        public void HeaderTextIsShownAgainAfterOkAndKeptAfterCancel()
+        {
+            using (frmMain main = new frmMain())
+            {
+                System.Action<string, bool> edit = (text, ok) =>
+                    DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
+                        f => DialogRunner.Run<frmHeaderFooter>(
+                            () => DialogRunner.Find<Button>(f, "btnHeaderFooter").PerformClick(),
+                            h => DialogRunner.Find<RTextBox>(h, "txtHeaderLeft").Text = text), ok);
+                edit("見出し", true);
+                edit("取消", false);
+                string shown = null;
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
+                    f => DialogRunner.Run<frmHeaderFooter>(
+                        () => DialogRunner.Find<Button>(f, "btnHeaderFooter").PerformClick(),
+                        h => shown = DialogRunner.Find<RTextBox>(h, "txtHeaderLeft").Text, false), false);
+                Assert.Equal("見出し", shown);
+            }
+        }
+
+        [Fact]
+        public void LineColorIsShownAgainAfterOkAndKeptAfterCancel()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmObjLine>(() => DialogRunner.Click(main, "mnuShape"),
+                    f => DialogRunner.Find<RGradientPanel>(f, "pnlForeColor").BackColor = Color.Red);
+                DialogRunner.Run<frmObjLine>(() => DialogRunner.Click(main, "mnuShape"),
+                    f => DialogRunner.Find<RGradientPanel>(f, "pnlForeColor").BackColor = Color.Blue, false);
+                Color shown = Color.Empty;
+                DialogRunner.Run<frmObjLine>(() => DialogRunner.Click(main, "mnuShape"),
+                    f => shown = DialogRunner.Find<RGradientPanel>(f, "pnlForeColor").BackColor, false);
+                Assert.Equal(Color.Red.ToArgb(), shown.ToArgb());
+            }
+        }
+    }
+}
