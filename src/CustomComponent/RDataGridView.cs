@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -21,6 +22,21 @@ namespace CustomComponent
         {
             this.Rows.Clear();
             this.Columns.Clear();
+            if (lines == null || lines.Count == 0) return;
+
+            string[] sep = new string[] { separator };
+            foreach (string header in lines[0].Split(sep, StringSplitOptions.None))
+            {
+                int index = this.Columns.Add("col" + this.Columns.Count, header);
+                this.Columns[index].SortMode = sortMode;
+            }
+            for (int i = 1; i < lines.Count; i++)
+            {
+                // 見出しより多いセルは表示しない
+                string[] cells = lines[i].Split(sep, StringSplitOptions.None);
+                Array.Resize(ref cells, Math.Min(cells.Length, this.ColumnCount));
+                this.Rows.Add(cells);
+            }
         }
     }
 }
