@@ -22,7 +22,7 @@ namespace VeltaTor.Tests
         private static readonly string Mdb = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../data/Monitor.mdb");
 
         /// <summary>
-        /// 2シートで3行目が非表示のブック、引用符付きセルのShift_JISのCSV、UTF-8のTSVを作る
+        /// 2シートで3行目が非表示のブック、引用符付きセルのShift_JISのCSV、UTF-8のTSV、読めないmdbを作る
         /// </summary>
         private static string MakeFiles()
         {
@@ -45,6 +45,7 @@ namespace VeltaTor.Tests
             ZipFile.CreateFromDirectory(Path.Combine(dir, "x"), Path.Combine(dir, "book.xlsx"));
             File.WriteAllText(Path.Combine(dir, "data.csv"), "名前,住所\r\n山田,\"東京都,港区\"\r\n\"佐藤 \"\"太郎\"\"\",大阪\r\n", Encoding.GetEncoding("shift_jis"));
             File.WriteAllText(Path.Combine(dir, "data.tsv"), "a\tb\tc\n1\t2\t3\n4\t5\t6\n");
+            File.WriteAllText(Path.Combine(dir, "data.mdb"), "not a database");
             return dir;
         }
 
@@ -61,6 +62,7 @@ namespace VeltaTor.Tests
         [InlineData("data.tsv", "", 0, 2, 2, 2, false, "1\t2|1\t2")]
         [InlineData("Monitor.mdb", "Monitor_Authenticate", 1, 2, 3, 0, false, "ID\tLineNumber\tLinePassword|1\t1234567890\t12345678")]
         [InlineData("", "", 1, 1, 50, 0, false, "")]
+        [InlineData("data.mdb", "", 1, 1, 50, 0, false, "")]
         public void FileReadGivesHeaderAndRowsInRange(string file, string sheet, int fieldNameRow, int startRow, int maxColumns, int maxRow, bool hidden, string expected)
         {
             using (RFileRead read = new RFileRead())
@@ -84,7 +86,7 @@ namespace VeltaTor.Tests
         {
             using (RFileRead read = new RFileRead())
             {
-                Exception ex = Assert.ThrowsAny<Exception>(() => read.GetAccessTablesName(PathOf("data.csv")));
+                Exception ex = Assert.ThrowsAny<Exception>(() => read.GetAccessTablesName(PathOf("data.mdb")));
                 Assert.StartsWith("Accessファイルを読み込めません", ex.Message);
             }
         }

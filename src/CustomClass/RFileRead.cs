@@ -105,8 +105,15 @@ namespace CustomClass
                     rows = ReadExcel(path, sheet, hiddenRows);
                     break;
                 case EnumFileTypes.access:
-                    // 1行目が列名、2行目からがレコード
-                    rows = SplitCells(RunMdbTool("mdb-export", path, sheet, "-D", "%Y/%m/%d %H:%M:%S"), ',');
+                    // 1行目が列名、2行目からがレコード。読めないファイル・テーブルは空（テーブル取得時に通知済み）
+                    try
+                    {
+                        rows = SplitCells(RunMdbTool("mdb-export", path, sheet, "-D", "%Y/%m/%d %H:%M:%S"), ',');
+                    }
+                    catch (IOException)
+                    {
+                        return result;
+                    }
                     break;
                 case EnumFileTypes.Text:
                     rows = SplitCells(ReadText(path), '\t');
