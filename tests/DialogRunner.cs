@@ -2,6 +2,10 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// 画面を開くテストが別のスレッドで同時に動かないようにする
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace VeltaTor.Tests
 {

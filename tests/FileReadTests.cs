@@ -8,9 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
-// 画面を開くテストが別のスレッドで同時に動かないようにする
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace VeltaTor.Tests
 {
     /// <summary>
