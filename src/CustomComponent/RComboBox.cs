@@ -20,5 +20,21 @@ namespace CustomComponent
         /// マウスホイールで選択を変えない
         /// </summary>
         public bool IsDesabledMouseWheel { get; set; }
+
+        /// <summary>
+        /// IsDesabledMouseWheel ならホイールを処理済みにして選択を変えない
+        /// </summary>
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            HandledMouseEventArgs handled = e as HandledMouseEventArgs;
+            if (!this.IsDesabledMouseWheel)
+            {
+                base.OnMouseWheel(e);
+            }
+            else if (handled != null)
+            {
+                handled.Handled = true;
+            }
+        }
     }
 }

@@ -16,6 +16,24 @@ namespace CustomComponent
         public Color MouseHoverBackColor { get; set; } = Color.WhiteSmoke;
 
         /// <summary>
+        /// マウスが乗った行の背景色を MouseHoverBackColor にする
+        /// </summary>
+        protected override void OnCellMouseEnter(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) this.Rows[e.RowIndex].DefaultCellStyle.BackColor = this.MouseHoverBackColor;
+            base.OnCellMouseEnter(e);
+        }
+
+        /// <summary>
+        /// マウスが離れた行の背景色を戻す
+        /// </summary>
+        protected override void OnCellMouseLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) this.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.Empty;
+            base.OnCellMouseLeave(e);
+        }
+
+        /// <summary>
         /// 区切り文字で結合した行のリストをグリッドに設定する（先頭行は見出し）
         /// </summary>
         public void SetGridFromList(List<string> lines, string separator, DataGridViewColumnSortMode sortMode)

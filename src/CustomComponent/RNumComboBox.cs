@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace CustomComponent
@@ -9,6 +10,7 @@ namespace CustomComponent
     {
         private double dataValue;
         private string numberFormat = "";
+        private bool isSetting;
 
         /// <summary>
         /// 数値
@@ -16,7 +18,14 @@ namespace CustomComponent
         public double DataValue
         {
             get { return this.dataValue; }
-            set { this.dataValue = value; this.Text = this.dataValue.ToString(this.numberFormat); }
+            set
+            {
+                // 書式で丸めた表示から値を読み戻さない
+                this.dataValue = value;
+                this.isSetting = true;
+                this.Text = this.dataValue.ToString(this.numberFormat);
+                this.isSetting = false;
+            }
         }
 
         /// <summary>
@@ -50,7 +59,38 @@ namespace CustomComponent
         public string NumberFormat
         {
             get { return this.numberFormat; }
-            set { this.numberFormat = value; this.Text = this.dataValue.ToString(this.numberFormat); }
+            set { this.numberFormat = value; this.DataValue = this.dataValue; }
+        }
+
+        /// <summary>
+        /// 入力中または選択した文字列を数値にする（TextChanged の前）
+        /// </summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            double value;
+            if (!this.isSetting && RNumInput.TryParse(this.Text, out value)) this.dataValue = value;
+            base.OnTextChanged(e);
+        }
+
+        /// <summary>
+        /// 数値にならないキーと、IsMinus でないときのマイナスを拒む
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            e.Handled = !RNumInput.IsNumberKey(this.Text, this.SelectionStart, this.SelectionLength, e.KeyChar, this.IsMinus);
+            base.OnKeyPress(e);
+        }
+
+        /// <summary>
+        /// 離れるときに空欄を既定値に（IsEmptyPermit なら空欄のまま）、範囲外を境界にする（Leave の前）
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!this.IsEmptyPermit || this.Text.Trim().Length > 0)
+            {
+                this.DataValue = RNumInput.Fix(this.Text, this.dataValue, this.DefaultValue, this.MinValue, this.MaxValue);
+            }
+            base.OnLeave(e);
         }
     }
 }
