@@ -6,9 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// WinForms と libgdiplus は複数のスレッドで同時に画面を作ると落ちるため、テストクラスを順に実行する
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace VeltaTor.Tests
 {
     /// <summary>
