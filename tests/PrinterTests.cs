@@ -8,9 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-// MonoのWinFormsと印刷サービスは複数スレッドから同時に使えないため、テストを並行させない
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace VeltaTor.Tests
 {
     /// <summary>
