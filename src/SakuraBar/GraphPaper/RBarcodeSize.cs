@@ -8,6 +8,21 @@ namespace SakuraControl.SakuraBar.GraphPaper
     public class RBarcodeSize : ICloneable
     {
         /// <summary>
+        /// モジュール（細バー）幅（プリンタのドット数）
+        /// </summary>
+        public int ModuleWidth { get; set; } = 2;
+
+        /// <summary>
+        /// 太細比
+        /// </summary>
+        public double Ratio { get; set; } = 2.5;
+
+        /// <summary>
+        /// バーの高さ（mm、スタックは1段の高さ）
+        /// </summary>
+        public double Height { get; set; } = 10;
+
+        /// <summary>
         /// フラットバー
         /// </summary>
         public bool IsFlat { get; set; }
@@ -16,6 +31,11 @@ namespace SakuraControl.SakuraBar.GraphPaper
         /// GS1 DataBar エクスパンデッド・スタックの1段のセグメント数（2～22の偶数）
         /// </summary>
         public int Seguments { get; set; } = 22;
+
+        /// <summary>
+        /// 郵便カスタマバーコードのポイント数
+        /// </summary>
+        public double PointSize { get; set; } = 10;
 
         /// <summary>
         /// 複製する

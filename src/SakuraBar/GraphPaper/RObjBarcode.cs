@@ -107,6 +107,36 @@ namespace SakuraControl.SakuraBar.GraphPaper
         public void ClearBarcodeSize()
         {
             this.barcodeSize = new RBarcodeSize();
+            switch (this.Barcode)
+            {
+                case REnum.EnumBarcode.JAN:
+                case REnum.EnumBarcode.UPC:
+                    // 短縮8桁のみ低い
+                    this.barcodeSize.ModuleWidth = 3;
+                    this.barcodeSize.Height = this.Barcode == REnum.EnumBarcode.JAN && this.BarcodeOption == 2 ? 18 : 22;
+                    break;
+                case REnum.EnumBarcode.CODE39:
+                    this.barcodeSize.Ratio = 3;
+                    break;
+                case REnum.EnumBarcode.ITF:
+                    // 物流ITF 14桁
+                    if (this.BarcodeOption == 1)
+                    {
+                        this.barcodeSize.ModuleWidth = 4;
+                        this.barcodeSize.Height = 32;
+                    }
+                    break;
+                case REnum.EnumBarcode.GS1DataBar:
+                    // スタックは1段の高さ
+                    REnum.EnumGS1DataBarOption option = (REnum.EnumGS1DataBarOption)this.BarcodeOption;
+                    if (option == REnum.EnumGS1DataBarOption.STANDARD_STACK ||
+                        option == REnum.EnumGS1DataBarOption.TRUNCATED_STACK ||
+                        option == REnum.EnumGS1DataBarOption.EXPANDED_STACK)
+                    {
+                        this.barcodeSize.Height = 5;
+                    }
+                    break;
+            }
         }
     }
 }
