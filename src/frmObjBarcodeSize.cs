@@ -74,7 +74,7 @@ namespace VeltaTor
         public void UpdateObject(RObjBarcode barcode)
         {
             RBarcodeSize size = barcode.GetBarcodeSize();
-            size.ModuleWidth = (int)this.txtWidth.DataValue;
+            size.ModuleWidth = (int)Math.Round(this.txtWidth.DataValue);
             size.Ratio = this.txtRatio.DataValue;
             size.Height = this.txtHeight.DataValue;
             size.IsFlat = this.chkFlat.Checked;
