@@ -293,9 +293,9 @@ namespace VeltaTor {
 				} catch(Exception ex) {
 					rBarcodeInput.Focus();
 					MessageBox.Show(ex.Message, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-					// btnOk has DialogResult OK, so the form would close after this handler; None
-					// keeps it open. File input is not verified here.
-					this.DialogResult = DialogResult.None;
+					// Mono closes a modal form as soon as DialogResult is set, so OK is set only
+					// after the checks pass. File input is not verified here.
+					return;
 				}
 			} else if (rdoAutoCount.Checked) { // 自動数字
 				try {
@@ -303,9 +303,10 @@ namespace VeltaTor {
 				} catch (Exception ex) {
 					rAutoInputBarcode.Focus();
 					MessageBox.Show(ex.Message, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-					this.DialogResult = DialogResult.None;
+					return;
 				}
 			}
+			this.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>

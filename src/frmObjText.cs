@@ -238,11 +238,12 @@ namespace VeltaTor
                 {
                     rAutoNumInput.Focus();
                     MessageBox.Show(ex.Message, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // btnOk carries DialogResult.OK, so resetting it to None keeps the dialog open
-                    // after a failed check.
-                    this.DialogResult = DialogResult.None;
+                    // Mono closes a modal form as soon as DialogResult is set, so OK is set only
+                    // after the check passes.
+                    return;
                 }
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         [System.Diagnostics.DebuggerStepThrough()]

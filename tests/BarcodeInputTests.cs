@@ -151,11 +151,13 @@ namespace VeltaTor.Tests
         }
 
         /// <summary>
-        /// OKを押し、出たメッセージを閉じて、その見出しを返す
+        /// OKを押し、出たメッセージを閉じて、その見出しを返す（画面は閉じ始めない）
         /// </summary>
         private static string ClickOkRefused(Form dlg)
         {
             string caption = null;
+            bool closing = false;
+            dlg.FormClosing += (s, e) => closing = true;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -168,8 +170,7 @@ namespace VeltaTor.Tests
                 timer.Start();
                 DialogRunner.Find<Button>(dlg, "btnOk").PerformClick();
             }
-            Assert.True(dlg.Visible);
-            Assert.Equal(DialogResult.None, dlg.DialogResult);
+            Assert.False(closing);
             return caption;
         }
 
