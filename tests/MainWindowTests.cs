@@ -16,8 +16,8 @@ namespace VeltaTor.Tests
             using (frmMain main = new frmMain())
             {
                 DialogRunner.Run<frmObjText>(() => DialogRunner.Click(main, "mnuText"), f => { });
-                DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuBarcode"), f => { });
-                DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuDakuten"), f => { });
+                DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuBarcode"), f => { }, false);
+                DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuDakuten"), f => { }, false);
                 DialogRunner.Run<frmObjQR>(() => DialogRunner.Click(main, "mnuQR"), f => { });
             }
         }
