@@ -8,11 +8,11 @@ namespace SakuraControl.SakuraBar.AutoInput
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.TextBox txtHeadStr;
-        private CustomComponent.RNumTextBox txtStartNum;
-        private CustomComponent.RNumTextBox txtFormat;
-        private CustomComponent.RNumTextBox txtIncNum;
-        private CustomComponent.RNumTextBox txtAddNum;
-        private CustomComponent.RNumTextBox txtCopyNum;
+        private System.Windows.Forms.TextBox txtStartNum;
+        private System.Windows.Forms.TextBox txtFormat;
+        private System.Windows.Forms.TextBox txtIncNum;
+        private System.Windows.Forms.TextBox txtAddNum;
+        private System.Windows.Forms.TextBox txtCopyNum;
         private System.Windows.Forms.Label lblHeadStr;
         private System.Windows.Forms.Label lblStartNum;
         private System.Windows.Forms.Label lblFormat;
@@ -44,11 +44,11 @@ namespace SakuraControl.SakuraBar.AutoInput
         private void InitializeComponent()
         {
             this.txtHeadStr = new System.Windows.Forms.TextBox();
-            this.txtStartNum = new CustomComponent.RNumTextBox();
-            this.txtFormat = new CustomComponent.RNumTextBox();
-            this.txtIncNum = new CustomComponent.RNumTextBox();
-            this.txtAddNum = new CustomComponent.RNumTextBox();
-            this.txtCopyNum = new CustomComponent.RNumTextBox();
+            this.txtStartNum = new System.Windows.Forms.TextBox();
+            this.txtFormat = new System.Windows.Forms.TextBox();
+            this.txtIncNum = new System.Windows.Forms.TextBox();
+            this.txtAddNum = new System.Windows.Forms.TextBox();
+            this.txtCopyNum = new System.Windows.Forms.TextBox();
             this.lblHeadStr = new System.Windows.Forms.Label();
             this.lblStartNum = new System.Windows.Forms.Label();
             this.lblFormat = new System.Windows.Forms.Label();
@@ -83,10 +83,9 @@ namespace SakuraControl.SakuraBar.AutoInput
             // 
             // txtStartNum
             // 
-            this.txtStartNum.DataValue = 1D;
+            this.txtStartNum.Text = "1";
             this.txtStartNum.Location = new System.Drawing.Point(306, 23);
             this.txtStartNum.Name = "txtStartNum";
-            this.txtStartNum.NumberFormat = "0";
             this.txtStartNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtStartNum.Size = new System.Drawing.Size(90, 19);
             this.txtStartNum.TabIndex = 1;
@@ -101,10 +100,9 @@ namespace SakuraControl.SakuraBar.AutoInput
             // 
             // txtFormat
             // 
-            this.txtFormat.DataValue = 1D;
+            this.txtFormat.Text = "1";
             this.txtFormat.Location = new System.Drawing.Point(440, 23);
             this.txtFormat.Name = "txtFormat";
-            this.txtFormat.NumberFormat = "0";
             this.txtFormat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtFormat.Size = new System.Drawing.Size(40, 19);
             this.txtFormat.TabIndex = 2;
@@ -119,10 +117,9 @@ namespace SakuraControl.SakuraBar.AutoInput
             // 
             // txtIncNum
             // 
-            this.txtIncNum.DataValue = 1D;
+            this.txtIncNum.Text = "1";
             this.txtIncNum.Location = new System.Drawing.Point(524, 23);
             this.txtIncNum.Name = "txtIncNum";
-            this.txtIncNum.NumberFormat = "0";
             this.txtIncNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtIncNum.Size = new System.Drawing.Size(70, 19);
             this.txtIncNum.TabIndex = 3;
@@ -137,10 +134,9 @@ namespace SakuraControl.SakuraBar.AutoInput
             // 
             // txtAddNum
             // 
-            this.txtAddNum.DataValue = 1D;
+            this.txtAddNum.Text = "1";
             this.txtAddNum.Location = new System.Drawing.Point(66, 50);
             this.txtAddNum.Name = "txtAddNum";
-            this.txtAddNum.NumberFormat = "0";
             this.txtAddNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtAddNum.Size = new System.Drawing.Size(70, 19);
             this.txtAddNum.TabIndex = 4;
@@ -155,10 +151,9 @@ namespace SakuraControl.SakuraBar.AutoInput
             // 
             // txtCopyNum
             // 
-            this.txtCopyNum.DataValue = 1D;
+            this.txtCopyNum.Text = "1";
             this.txtCopyNum.Location = new System.Drawing.Point(206, 50);
             this.txtCopyNum.Name = "txtCopyNum";
-            this.txtCopyNum.NumberFormat = "0";
             this.txtCopyNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCopyNum.Size = new System.Drawing.Size(70, 19);
             this.txtCopyNum.TabIndex = 5;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CustomComponent;
 
 namespace SakuraControl.SakuraBar.AutoInput
 {
@@ -37,7 +36,7 @@ namespace SakuraControl.SakuraBar.AutoInput
         public int StartNum
         {
             get { return Num(this.txtStartNum); }
-            set { this.txtStartNum.DataValue = value; }
+            set { this.txtStartNum.Text = value.ToString(); }
         }
 
         /// <summary>
@@ -46,7 +45,7 @@ namespace SakuraControl.SakuraBar.AutoInput
         public int Format
         {
             get { return Num(this.txtFormat); }
-            set { this.txtFormat.DataValue = value; }
+            set { this.txtFormat.Text = value.ToString(); }
         }
 
         /// <summary>
@@ -55,7 +54,7 @@ namespace SakuraControl.SakuraBar.AutoInput
         public int IncNum
         {
             get { return Num(this.txtIncNum); }
-            set { this.txtIncNum.DataValue = value; }
+            set { this.txtIncNum.Text = value.ToString(); }
         }
 
         /// <summary>
@@ -64,7 +63,7 @@ namespace SakuraControl.SakuraBar.AutoInput
         public int AddNum
         {
             get { return this.isNumbering ? Num(this.txtAddNum) : 1; }
-            set { this.txtAddNum.DataValue = value; }
+            set { this.txtAddNum.Text = value.ToString(); }
         }
 
         /// <summary>
@@ -73,7 +72,7 @@ namespace SakuraControl.SakuraBar.AutoInput
         public int CopyNum
         {
             get { return Num(this.txtCopyNum); }
-            set { this.txtCopyNum.DataValue = value; }
+            set { this.txtCopyNum.Text = value.ToString(); }
         }
 
         /// <summary>
@@ -106,7 +105,7 @@ namespace SakuraControl.SakuraBar.AutoInput
         /// </summary>
         public virtual void VerifyInputData()
         {
-            RNumTextBox[] boxes = { this.txtStartNum, this.txtFormat, this.txtIncNum, this.txtAddNum, this.txtCopyNum };
+            TextBox[] boxes = { this.txtStartNum, this.txtFormat, this.txtIncNum, this.txtAddNum, this.txtCopyNum };
             string[] names = { "開始番号", "桁数", "増分", "個数", "コピー数" };
             for (int i = this.isNumbering ? 0 : 4; i < boxes.Length; i++)
             {
