@@ -118,6 +118,8 @@ namespace VeltaTor
                     return;
                 }
             }
+            // Mono closes a modal form as soon as a button's DialogResult is set, so OK is set only after the checks.
+            this.DialogResult = DialogResult.OK;
         }
 
         private void SetControlEnabled()

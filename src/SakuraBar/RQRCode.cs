@@ -1,3 +1,9 @@
+using System.Collections.Generic;
+using System.Text;
+using SakuraControl.SakuraBar.GraphPaper;
+using ZXing;
+using ZXing.QrCode.Internal;
+
 namespace SakuraControl.SakuraBar
 {
     /// <summary>
@@ -6,11 +12,103 @@ namespace SakuraControl.SakuraBar
     public class RQRCode
     {
         /// <summary>
+        /// エラーなし
+        /// </summary>
+        public const int ErrNone = 0;
+
+        /// <summary>
+        /// データなし
+        /// </summary>
+        public const int ErrNoData = 1;
+
+        /// <summary>
+        /// モードで使えない文字がある
+        /// </summary>
+        public const int ErrChar = 2;
+
+        /// <summary>
+        /// データが長すぎる
+        /// </summary>
+        public const int ErrTooLong = 3;
+
+        /// <summary>
+        /// 連結番号が範囲外
+        /// </summary>
+        public const int ErrLinkId = 4;
+
+        /// <summary>
+        /// 英数字モードで使える文字
+        /// </summary>
+        private const string AlphanumericChars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ $%*+-./:";
+
+        /// <summary>
         /// データがQRコードにできるか検査する（0は正常）
         /// </summary>
         public static int QRVerifyData(REnum.EnumQROption type, string data, int mode, int level, int versionLock, int linkCount, int linkId, int charEx)
         {
-            return 0;
+            if (string.IsNullOrEmpty(data))
+            {
+                return ErrNoData;
+            }
+            if (linkId < 1 || linkId > linkCount)
+            {
+                return ErrLinkId;
+            }
+            Encoding sjis = Encoding.GetEncoding(932);
+            foreach (char c in data)
+            {
+                bool ok;
+                byte[] bytes;
+                switch ((RObjQR.EnumMode)mode)
+                {
+                    case RObjQR.EnumMode.Numeric:
+                        ok = c >= '0' && c <= '9';
+                        break;
+                    case RObjQR.EnumMode.Alphanumeric:
+                        ok = AlphanumericChars.IndexOf(c) >= 0;
+                        break;
+                    case RObjQR.EnumMode.Kanji:
+                        // 2バイトのShift_JISに変換でき、元の文字に戻るものだけ
+                        bytes = sjis.GetBytes(c.ToString());
+                        ok = bytes.Length == 2 && sjis.GetString(bytes) == c.ToString();
+                        break;
+                    default:
+                        ok = true;
+                        break;
+                }
+                if (!ok)
+                {
+                    return ErrChar;
+                }
+            }
+
+            // 連結時はデータを連結数で分け、このシンボルの分だけを検査する
+            int share = (data.Length + linkCount - 1) / linkCount;
+            int start = System.Math.Min(data.Length, share * (linkId - 1));
+            string part = data.Substring(start, System.Math.Min(share, data.Length - start));
+
+            var hints = new Dictionary<EncodeHintType, object>();
+            bool shiftJis = mode == (int)RObjQR.EnumMode.Kanji || charEx == (int)RObjQR.EnumCharEx.ShiftJIS;
+            hints[EncodeHintType.CHARACTER_SET] = shiftJis ? "Shift_JIS" : "UTF-8";
+            if (versionLock > 0)
+            {
+                hints[EncodeHintType.QR_VERSION] = versionLock;
+            }
+            if (type == REnum.EnumQROption.GS1QR)
+            {
+                hints[EncodeHintType.GS1_FORMAT] = true;
+            }
+            ErrorCorrectionLevel ecLevel = new[] { ErrorCorrectionLevel.L, ErrorCorrectionLevel.M, ErrorCorrectionLevel.Q, ErrorCorrectionLevel.H }[level];
+            hints[EncodeHintType.ERROR_CORRECTION] = ecLevel;
+            try
+            {
+                ZXing.QrCode.Internal.Encoder.encode(part, ecLevel, hints);
+            }
+            catch (WriterException)
+            {
+                return ErrTooLong;
+            }
+            return ErrNone;
         }
 
         /// <summary>
@@ -18,7 +116,19 @@ namespace SakuraControl.SakuraBar
         /// </summary>
         public static string GetErrorMessge(int code)
         {
-            return "";
+            switch (code)
+            {
+                case ErrNoData:
+                    return "データが入力されていません。";
+                case ErrChar:
+                    return "選択したモードで使用できない文字が含まれています。";
+                case ErrTooLong:
+                    return "データが長すぎます。誤り訂正レベルと型番で格納できる量を超えています。";
+                case ErrLinkId:
+                    return "連結番号は1から連結数までの値にしてください。";
+                default:
+                    return "";
+            }
         }
     }
 }
