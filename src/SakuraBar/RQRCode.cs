@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Text;
 using SakuraControl.SakuraBar.GraphPaper;
@@ -84,8 +85,8 @@ namespace SakuraControl.SakuraBar
 
             // 連結時はデータを連結数で分け、このシンボルの分だけを検査する
             int share = (data.Length + linkCount - 1) / linkCount;
-            int start = System.Math.Min(data.Length, share * (linkId - 1));
-            string part = data.Substring(start, System.Math.Min(share, data.Length - start));
+            int start = Math.Min(data.Length, share * (linkId - 1));
+            string part = data.Substring(start, Math.Min(share, data.Length - start));
 
             var hints = new Dictionary<EncodeHintType, object>();
             bool shiftJis = mode == (int)RObjQR.EnumMode.Kanji || charEx == (int)RObjQR.EnumCharEx.ShiftJIS;
