@@ -95,7 +95,7 @@ namespace VeltaTor
                 {
                     txtData.Focus();
                     MessageBox.Show(msg, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // The OK button already carries DialogResult.OK, so this reset is what keeps
+                    // OK is set only after the checks pass (see the end), so returning here keeps
                     // the dialog open after a failed check.
                     this.DialogResult = DialogResult.None;
                     return;
@@ -118,6 +118,8 @@ namespace VeltaTor
                     return;
                 }
             }
+            // Mono closes a modal form as soon as a button's DialogResult is set, so OK is set only after the checks.
+            this.DialogResult = DialogResult.OK;
         }
 
         private void SetControlEnabled()

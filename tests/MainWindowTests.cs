@@ -18,7 +18,7 @@ namespace VeltaTor.Tests
                 DialogRunner.Run<frmObjText>(() => DialogRunner.Click(main, "mnuText"), f => { });
                 DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuBarcode"), f => { }, false);
                 DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuDakuten"), f => { }, false);
-                DialogRunner.Run<frmObjQR>(() => DialogRunner.Click(main, "mnuQR"), f => { });
+                DialogRunner.Run<frmObjQR>(() => DialogRunner.Click(main, "mnuQR"), f => { }, false);
             }
         }
 
