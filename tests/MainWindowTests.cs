@@ -74,5 +74,21 @@ namespace VeltaTor.Tests
                 Assert.Equal(Color.Red.ToArgb(), shown.ToArgb());
             }
         }
+
+        [Fact]
+        public void CancelledObjectDialogLeavesTheObjectAsItWas()
+        {
+            using (frmMain main = new frmMain())
+            {
+                // サイズ画面は作業用のコピーを書き換えるので、キャンセルすれば元のサイズのまま
+                System.Action<System.Action<frmObjBarcodeSize1>> size = act =>
+                    DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuBarcode"),
+                        f => DialogRunner.Run(() => DialogRunner.Find<Button>(f, "btnSize").PerformClick(), act), false);
+                size(s => DialogRunner.Find<RNumTextBox>(s, "txtWidth").DataValue = 9);
+                double shown = 0;
+                size(s => shown = DialogRunner.Find<RNumTextBox>(s, "txtWidth").DataValue);
+                Assert.Equal(3, shown);
+            }
+        }
     }
 }
