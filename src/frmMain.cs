@@ -33,7 +33,6 @@ namespace VeltaTor
             this.barObject = new RObjBarcode(this.graphPaper);
             this.dakutenObject = new RObjBarcode(this.graphPaper);
             this.dakutenObject.Barcode = REnum.EnumBarcode.DAKUTEN;
-            this.dakutenObject.CheckDigit = -1;
             this.dakutenObject.ClearBarcodeSize();
             this.qrObject = new RObjQR(this.graphPaper);
             this.shapeObject = new RObjShape(this.graphPaper);

@@ -42,7 +42,7 @@ namespace VeltaTor
             this.txtLinkCount.DataValue = qr.LinkCount;
             this.txtLinkId.DataValue = qr.LinkId;
             this.txtCellSize.DataValue = qr.CellSize;
-            txtCellSize_TextChanged(this, EventArgs.Empty);
+            this.txtCellSize_TextChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
