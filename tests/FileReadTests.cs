@@ -19,7 +19,7 @@ namespace VeltaTor.Tests
         private static readonly string Mdb = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../data/Monitor.mdb");
 
         /// <summary>
-        /// 2シートで3行目が非表示のブック、引用符付きセルのShift_JISのCSV、UTF-8のTSV、読めないmdbを作る
+        /// 2シートで3行目が非表示のブック、引用符付きセルのShift_JISのCSV、UTF-8のTSV、読めないmdbとxlsxを作る
         /// </summary>
         private static string MakeFiles()
         {
@@ -43,6 +43,7 @@ namespace VeltaTor.Tests
             File.WriteAllText(Path.Combine(dir, "data.csv"), "名前,住所\r\n山田,\"東京都,港区\"\r\n\"佐藤 \"\"太郎\"\"\",大阪\r\n", Encoding.GetEncoding("shift_jis"));
             File.WriteAllText(Path.Combine(dir, "data.tsv"), "a\tb\tc\n1\t2\t3\n4\t5\t6\n");
             File.WriteAllText(Path.Combine(dir, "data.mdb"), "not a database");
+            File.WriteAllText(Path.Combine(dir, "text.xlsx"), "not a book");
             return dir;
         }
 
@@ -57,9 +58,11 @@ namespace VeltaTor.Tests
         [InlineData("book.xlsx", "Sheet2", 0, 1, 50, 0, false, "1|only")]
         [InlineData("data.csv", "", 1, 2, 256, 0, false, "名前\t住所|山田\t東京都,港区|佐藤 \"太郎\"\t大阪")]
         [InlineData("data.tsv", "", 0, 2, 2, 2, false, "1\t2|1\t2")]
-        [InlineData("Monitor.mdb", "Monitor_Authenticate", 1, 2, 3, 0, false, "ID\tLineNumber\tLinePassword|1\t1234567890\t12345678")]
+        [InlineData("Monitor.mdb", "Monitor_Authenticate", 0, 1, 11, 0, false, "ID\tLineNumber\tLinePassword\tLineSpeed\tEMail_Address\tGraph_Day\tGraph_Week\tGraph_Month\tGraph_Year\tGraph_EMail\tLastVisit"
+            + "|1\t1234567890\t12345678\t33600\tnobody@sunnyline.co.za\t1\t1\t1\t1\t0\t2000/06/17 20:36:24")]
         [InlineData("", "", 1, 1, 50, 0, false, "")]
         [InlineData("data.mdb", "", 1, 1, 50, 0, false, "")]
+        [InlineData("text.xlsx", "", 1, 1, 50, 0, false, "")]
         public void FileReadGivesHeaderAndRowsInRange(string file, string sheet, int fieldNameRow, int startRow, int maxColumns, int maxRow, bool hidden, string expected)
         {
             using (RFileRead read = new RFileRead())
@@ -74,6 +77,7 @@ namespace VeltaTor.Tests
             using (RFileRead read = new RFileRead())
             {
                 Assert.Equal(new[] { "名簿", "Sheet2" }, read.GetExcelSheetsName(PathOf("book.xlsx")));
+                Assert.Empty(read.GetExcelSheetsName(PathOf("text.xlsx")));
                 Assert.Equal(new[] { "Monitor_Authenticate" }, read.GetAccessTablesName(Mdb));
             }
         }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using ExcelDataReader;
+using ExcelDataReader.Exceptions;
 
 namespace CustomClass
 {
@@ -61,18 +62,24 @@ namespace CustomClass
         }
 
         /// <summary>
-        /// Excelのシート名をブック内の順に取得する
+        /// Excelのシート名をブック内の順に取得する（Excelブックとして読めない場合は空）
         /// </summary>
         public List<string> GetExcelSheetsName(string path)
         {
             List<string> list = new List<string>();
-            using (IExcelDataReader reader = OpenExcel(path))
+            try
             {
-                do
+                using (IExcelDataReader reader = OpenExcel(path))
                 {
-                    list.Add(reader.Name);
+                    do
+                    {
+                        list.Add(reader.Name);
+                    }
+                    while (reader.NextResult());
                 }
-                while (reader.NextResult());
+            }
+            catch (ExcelReaderException)
+            {
             }
             return list;
         }
@@ -99,21 +106,33 @@ namespace CustomClass
 
             HashSet<int> hiddenRows = new HashSet<int>();
             List<string[]> rows;
+            string[] names = null;
             switch (CheckExtension(path))
             {
                 case EnumFileTypes.excel:
-                    rows = ReadExcel(path, sheet, hiddenRows);
-                    break;
-                case EnumFileTypes.access:
-                    // 1行目が列名、2行目からがレコード。読めないファイル・テーブルは空（テーブル取得時に通知済み）
+                    // Excelブックとして読めないファイルは空
                     try
                     {
-                        rows = SplitCells(RunMdbTool("mdb-export", path, sheet, "-D", "%Y/%m/%d %H:%M:%S"), ',');
+                        rows = ReadExcel(path, sheet, hiddenRows);
+                    }
+                    catch (ExcelReaderException)
+                    {
+                        return result;
+                    }
+                    break;
+                case EnumFileTypes.access:
+                    // 1行目の列名を見出しにし、2行目からのレコードをデータ行1からとする（日付のみの列も日時の列も同じ書式）。
+                    // 読めないファイル・テーブルは空（テーブル取得時に通知済み）
+                    try
+                    {
+                        rows = SplitCells(RunMdbTool("mdb-export", path, sheet, "-D", "%Y/%m/%d %H:%M:%S", "-T", "%Y/%m/%d %H:%M:%S"), ',');
                     }
                     catch (IOException)
                     {
                         return result;
                     }
+                    names = rows[0];
+                    rows.RemoveAt(0);
                     break;
                 case EnumFileTypes.Text:
                     rows = SplitCells(ReadText(path), '\t');
@@ -138,10 +157,10 @@ namespace CustomClass
 
             if (withHeader)
             {
-                // 変数欄の行がなければ列番号を見出しにする
-                string[] header = fieldNameRow <= 0
+                // Accessは列名、変数欄の行がなければ列番号を見出しにする
+                string[] header = names ?? (fieldNameRow <= 0
                     ? Enumerable.Range(1, data.Count == 0 ? 0 : data.Max(r => r.Length)).Select(n => n.ToString()).ToArray()
-                    : fieldNameRow <= rows.Count ? rows[fieldNameRow - 1] : new string[0];
+                    : fieldNameRow <= rows.Count ? rows[fieldNameRow - 1] : new string[0]);
                 data.Insert(0, header);
             }
             foreach (string[] cells in data)
