@@ -152,7 +152,13 @@ namespace VeltaTor
         {
             if (this.headerFooterDialog != null)
             {
-                this.headerFooterDialog.ShowDialog(this);
+                // キャンセル時は開いたときのヘッダ・フッタに戻す
+                RGraphPaperPanel before = new RGraphPaperPanel();
+                this.headerFooterDialog.UpdateObject(before);
+                if (this.headerFooterDialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    this.headerFooterDialog.SetObject(before);
+                }
             }
         }
 
@@ -328,12 +334,8 @@ namespace VeltaTor
         /// <param name="e"></param>
         private void rdoFieldNameNone_CheckedChanged(object sender, EventArgs e)
         {
-            // Fired when either field-name radio changes; the minimum start row is reset only when
-            // the row option is the one that became checked.
-            if (this.rdoFieldName.Checked)
-            {
-                this.SetStartRowMin();
-            }
+            // Fired when either field-name radio changes; the minimum start row follows the option.
+            this.SetStartRowMin();
 
             this.SetEnabled();
         }
@@ -355,14 +357,14 @@ namespace VeltaTor
         }
 
         /// <summary>
-        /// データ開始行の最小値を変数欄指定行の次の行にする
+        /// データ開始行の最小値を変数欄指定行の次の行（変数欄なしは1行目）にする
         /// </summary>
         private void SetStartRowMin()
         {
             // The data start row must lie below the field-name row, e.g. field names in row 3
-            // gives a minimum start row of 4. This is recomputed whenever the field-name row
-            // changes or the field-name option is turned on.
-            this.txtStartRow.MinValue = this.txtFieldNameRow.DataValue + 1;
+            // gives a minimum start row of 4, and with no title row it is 1. This is recomputed
+            // whenever the field-name row or the field-name option changes.
+            this.txtStartRow.MinValue = this.rdoFieldNameNone.Checked ? 1 : this.txtFieldNameRow.DataValue + 1;
         }
 
         /// <summary>

@@ -43,19 +43,45 @@ namespace VeltaTor.Tests
         {
             using (frmMain main = new frmMain())
             {
-                System.Action<string, bool> edit = (text, ok) =>
+                System.Action<string, bool, bool> edit = (text, headerOk, ok) =>
                     DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
                         f => DialogRunner.Run<frmHeaderFooter>(
                             () => DialogRunner.Find<Button>(f, "btnHeaderFooter").PerformClick(),
-                            h => DialogRunner.Find<RTextBox>(h, "txtHeaderLeft").Text = text), ok);
-                edit("見出し", true);
-                edit("取消", false);
+                            h => DialogRunner.Find<RTextBox>(h, "txtHeaderLeft").Text = text, headerOk), ok);
+                edit("見出し", true, true);
+                edit("取消", true, false);
+                edit("取消", false, true);
                 string shown = null;
                 DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
                     f => DialogRunner.Run<frmHeaderFooter>(
                         () => DialogRunner.Find<Button>(f, "btnHeaderFooter").PerformClick(),
                         h => shown = DialogRunner.Find<RTextBox>(h, "txtHeaderLeft").Text, false), false);
                 Assert.Equal("見出し", shown);
+            }
+        }
+
+        [Fact]
+        public void StartRowTypedWithNoTitleRowIsShownAgain()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"), f =>
+                {
+                    DialogRunner.Find<RadioButton>(f, "rdoFieldName").Checked = true;
+                    DialogRunner.Find<RNumTextBox>(f, "txtFieldNameRow").Text = "2";
+                    DialogRunner.Find<RNumTextBox>(f, "txtStartRow").Text = "3";
+                });
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"), f =>
+                {
+                    DialogRunner.Find<RadioButton>(f, "rdoFieldNameNone").Checked = true;
+                    f.ActiveControl = DialogRunner.Find<RNumTextBox>(f, "txtStartRow");
+                    f.ActiveControl.Text = "2";
+                    f.ActiveControl = DialogRunner.Find<RNumTextBox>(f, "txtW");
+                });
+                double shown = 0;
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
+                    f => shown = DialogRunner.Find<RNumTextBox>(f, "txtStartRow").DataValue, false);
+                Assert.Equal(2, shown);
             }
         }
 
