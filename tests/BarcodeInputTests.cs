@@ -200,5 +200,12 @@ namespace VeltaTor.Tests
                 });
             }
         }
+
+        [Fact]
+        public void NW7StartAndStopMayComeFromDifferentSets()
+        {
+            // スタートa、ストップt
+            RBarcodeRules.Verify(B.NW7, 0, "12345", "", 0, 0, 4);
+        }
     }
 }

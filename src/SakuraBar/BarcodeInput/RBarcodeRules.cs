@@ -78,7 +78,8 @@ namespace SakuraControl.SakuraBar.BarcodeInput
                 case REnum.EnumBarcode.NW7:
                     // 7DR・7DSR・9DR・9DSRは数字のみ
                     if (checkDigit >= 2) Digits(data);
-                    Encode(Code(startCode) + data + Code(stopCode), BarcodeFormat.CODABAR);
+                    // スタート・ストップコードはどの組でも描けるので、データはスタートコードを両端に置いて検査する
+                    Encode(Code(startCode) + data + Code(startCode), BarcodeFormat.CODABAR);
                     break;
                 case REnum.EnumBarcode.ITF:
                     if (option == 1)
