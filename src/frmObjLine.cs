@@ -57,6 +57,9 @@ namespace VeltaTor
             //線引き対象ボタンのパターン
             RGradientButton btn = (RGradientButton)sender;
 
+            //入力中のサイズは前のボタンの線に確定させる（Valueを読むと確定する）
+            nudSize.Value = nudSize.Value;
+
             //クリックボタンタグ取得
             clickButtonTag = (int)btn.Tag;
 

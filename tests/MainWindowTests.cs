@@ -1,5 +1,6 @@
 using CustomComponent;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -88,6 +89,26 @@ namespace VeltaTor.Tests
                 double shown = 0;
                 size(s => shown = DialogRunner.Find<RNumTextBox>(s, "txtWidth").DataValue);
                 Assert.Equal(3, shown);
+            }
+        }
+
+        [Fact]
+        public void TypedLineSizeGoesToTheLineSelectedWhenTyped()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmObjLine>(() => DialogRunner.Click(main, "mnuShape"), f =>
+                {
+                    DialogRunner.Find<Button>(f, "btnLeft").Focus();
+                    // 打ち込んだ文字はまだ確定していない
+                    NumericUpDown size = DialogRunner.Find<NumericUpDown>(f, "nudSize");
+                    size.Text = "1.5";
+                    typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(size, true);
+                    DialogRunner.Find<Button>(f, "btnTop").Focus();
+                });
+                RGradientPanel shown = null;
+                DialogRunner.Run<frmObjLine>(() => DialogRunner.Click(main, "mnuShape"), f => shown = DialogRunner.Find<RGradientPanel>(f, "pnlPreview"), false);
+                Assert.Equal(new[] { 1.5, 0.75 }, new[] { shown.LineSizeLeft, shown.LineSizeTop });
             }
         }
     }
