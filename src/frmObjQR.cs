@@ -105,7 +105,16 @@ namespace VeltaTor
             {
                 // Only the first and last generated values are verified, and the last is checked
                 // only if the first passes.
-                var msg = RQRCode.GetErrorMessge(RQRCode.QRVerifyData(type, this.rAutoNumInput.GetStartData, (int)qrObject.Mode, (int)qrObject.Level, qrObject.VersionLock, qrObject.LinkCount, qrObject.LinkId, (int)qrObject.CharEx));
+                string msg;
+                try
+                {
+                    this.rAutoNumInput.VerifyInputData();
+                    msg = RQRCode.GetErrorMessge(RQRCode.QRVerifyData(type, this.rAutoNumInput.GetStartData, (int)qrObject.Mode, (int)qrObject.Level, qrObject.VersionLock, qrObject.LinkCount, qrObject.LinkId, (int)qrObject.CharEx));
+                }
+                catch (ArgumentException ex)
+                {
+                    msg = ex.Message;
+                }
                 if (msg.Length <= 0)
                 {
                     msg = RQRCode.GetErrorMessge(RQRCode.QRVerifyData(type, this.rAutoNumInput.GetEndData, (int)qrObject.Mode, (int)qrObject.Level, qrObject.VersionLock, qrObject.LinkCount, qrObject.LinkId, (int)qrObject.CharEx));

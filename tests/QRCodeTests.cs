@@ -107,5 +107,30 @@ namespace VeltaTor.Tests
             timer.Dispose();
             return text;
         }
+
+        [Fact]
+        public void CapacityIsMeasuredInTheChosenMode()
+        {
+            // 8ビットバイトは誤り訂正Hの型番1に7バイトまで（数字も1文字1バイト）
+            Assert.Equal(RQRCode.ErrTooLong, RQRCode.QRVerifyData(REnum.EnumQROption.QR, new string('7', 16), (int)RObjQR.EnumMode.Byte, (int)RObjQR.EnumLevel.H, 1, 1, 1, 0));
+            Assert.Equal(RQRCode.ErrNone, RQRCode.QRVerifyData(REnum.EnumQROption.QR, "abcdefg", (int)RObjQR.EnumMode.Byte, (int)RObjQR.EnumLevel.H, 1, 1, 1, 0));
+        }
+
+        [Fact]
+        public void NumberingIsCheckedOnOk()
+        {
+            using (frmMain main = new frmMain())
+            {
+                string message = null;
+                DialogRunner.Run<frmObjQR>(() => DialogRunner.Click(main, "mnuQR"), f =>
+                {
+                    DialogRunner.Find<RadioButton>(f, "rdoAutoCount").Checked = true;
+                    DialogRunner.Find<TextBox>(f, "txtAddNum").Text = "";
+                    message = CloseMessageBox(() => DialogRunner.Find<Button>(f, "btnOk").PerformClick());
+                    Assert.True(f.Visible);
+                }, false);
+                Assert.Equal("個数が入力されていません", message);
+            }
+        }
     }
 }

@@ -1,8 +1,7 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using SakuraControl.SakuraBar.GraphPaper;
-using ZXing;
 using ZXing.QrCode.Internal;
 
 namespace SakuraControl.SakuraBar
@@ -88,24 +87,15 @@ namespace SakuraControl.SakuraBar
             int start = Math.Min(data.Length, share * (linkId - 1));
             string part = data.Substring(start, Math.Min(share, data.Length - start));
 
-            var hints = new Dictionary<EncodeHintType, object>();
+            // 選んだモードで測る（モード4ビット、GS1はFNC1の4ビット、文字数のビット、データ）。8ビットバイトは使う文字コードのバイト数
             bool shiftJis = mode == (int)RObjQR.EnumMode.Kanji || charEx == (int)RObjQR.EnumCharEx.ShiftJIS;
-            hints[EncodeHintType.CHARACTER_SET] = shiftJis ? "Shift_JIS" : "UTF-8";
-            if (versionLock > 0)
-            {
-                hints[EncodeHintType.QR_VERSION] = versionLock;
-            }
-            if (type == REnum.EnumQROption.GS1QR)
-            {
-                hints[EncodeHintType.GS1_FORMAT] = true;
-            }
+            int count = mode == (int)RObjQR.EnumMode.Byte ? (shiftJis ? sjis : Encoding.UTF8).GetByteCount(part) : part.Length;
+            int bits = (type == REnum.EnumQROption.GS1QR ? 8 : 4) + new[] { (count * 10 + 2) / 3, (count * 11 + 1) / 2, count * 8, count * 13 }[mode];
+            Mode modeBits = new[] { Mode.NUMERIC, Mode.ALPHANUMERIC, Mode.BYTE, Mode.KANJI }[mode];
             ErrorCorrectionLevel ecLevel = new[] { ErrorCorrectionLevel.L, ErrorCorrectionLevel.M, ErrorCorrectionLevel.Q, ErrorCorrectionLevel.H }[level];
-            hints[EncodeHintType.ERROR_CORRECTION] = ecLevel;
-            try
-            {
-                ZXing.QrCode.Internal.Encoder.encode(part, ecLevel, hints);
-            }
-            catch (WriterException)
+            // 型番の固定がなければ1～40のどれかに入ればよい
+            if (!Enumerable.Range(versionLock > 0 ? versionLock : 1, versionLock > 0 ? 1 : 40).Select(ZXing.QrCode.Internal.Version.getVersionForNumber)
+                .Any(v => bits + modeBits.getCharacterCountBits(v) <= (v.TotalCodewords - v.getECBlocksForLevel(ecLevel).TotalECCodewords) * 8))
             {
                 return ErrTooLong;
             }
