@@ -415,7 +415,7 @@ namespace VeltaTor
             if ((EnumHFIdentifier)ctrl.Tag == EnumHFIdentifier.Header)
             {
                 fontName = cmbFontHeader.Text;
-                // DataValue is cast to int, so a size such as 10.5 becomes 10. The style comes
+                // A typed size is rounded as the box shows it, so 10.5 becomes 11. The style comes
                 // from the stored font, so bold or italic picked in the font dialog survives a
                 // name or size change. The stored font must not be null here, which holds only
                 // once SetObject has run.

@@ -200,8 +200,8 @@ namespace VeltaTor
         private void SetFont()
         {
             if (this.isStopEvent) return;
-            // Keeps the style of the current font. The size is cut to a whole number, so 10.5
-            // becomes 10.
+            // Keeps the style of the current font. A typed size is already rounded as the box
+            // shows it when the box is left, so 9.5 becomes 10.
             this.newFont = new Font(cmbFont.Text, (int)cmbFontSize.DataValue, 
                                                             this.newFont.Style);
         }

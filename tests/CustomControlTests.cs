@@ -114,6 +114,62 @@ namespace VeltaTor.Tests
         }
 
         [Fact]
+        public void NewLabelBoxesShowAndStoreTheirMinimumAndRowsComeBack()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"), f =>
+                {
+                    // 新しいラベルの 0 は最小値 1 で表示される。行は 変数欄 2、3～40 行
+                    DialogRunner.Find<CheckBox>(f, "chkPrintNum").Checked = true;
+                    DialogRunner.Find<RadioButton>(f, "rdoFieldName").Checked = true;
+                    DialogRunner.Find<RadioButton>(f, "rdoEnd").Checked = true;
+                    DialogRunner.Find<RNumTextBox>(f, "txtFieldNameRow").DataValue = 2;
+                    DialogRunner.Find<RNumTextBox>(f, "txtStartRow").DataValue = 3;
+                    DialogRunner.Find<RNumTextBox>(f, "txtEndRow").DataValue = 40;
+                });
+                object[] shown = null;
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"), f => shown = new object[]
+                {
+                    DialogRunner.Find<CheckBox>(f, "chkPrintNum").Checked, DialogRunner.Find<RNumTextBox>(f, "txtPrintNumColumn").Text,
+                    DialogRunner.Find<RNumTextBox>(f, "txtStartRow").Text, DialogRunner.Find<RNumTextBox>(f, "txtEndRow").Text
+                }, false);
+                Assert.Equal(new object[] { true, "1", "3", "40" }, shown);
+            }
+        }
+
+        [Fact]
+        public void TypedSizeIsStoredAsTheBoxShowsItAfterLeaving()
+        {
+            using (frmMain main = new frmMain())
+            {
+                DialogRunner.Run<frmObjText>(() => DialogRunner.Click(main, "mnuText"), f =>
+                {
+                    RNumComboBox size = DialogRunner.Find<RNumComboBox>(f, "cmbFontSize");
+                    size.Text = "9.5";
+                    Leave(f, size, DialogRunner.Find<Control>(f, "txtData"));
+                });
+                Action<Action<frmObjBarcodeSize>> barcodeSize = act => DialogRunner.Run<frmObjBarcode>(() => DialogRunner.Click(main, "mnuBarcode"), f =>
+                {
+                    DialogRunner.Run(() => DialogRunner.Find<Button>(f, "btnSize").PerformClick(), act);
+                    // ファイル差込は OK で検査されない
+                    DialogRunner.Find<RadioButton>(f, "rdoTextFile").Checked = true;
+                });
+                barcodeSize(s =>
+                {
+                    RNumTextBox width = DialogRunner.Find<RNumTextBox>(s, "txtWidth");
+                    width.Text = "2.5";
+                    Leave(s, width, DialogRunner.Find<Control>(s, "txtHeight"));
+                });
+                string[] shown = new string[2];
+                DialogRunner.Run<frmObjText>(() => DialogRunner.Click(main, "mnuText"),
+                    f => shown[0] = DialogRunner.Find<RNumComboBox>(f, "cmbFontSize").Text, false);
+                barcodeSize(s => shown[1] = DialogRunner.Find<RNumTextBox>(s, "txtWidth").Text);
+                Assert.Equal(new[] { "10", "3" }, shown);
+            }
+        }
+
+        [Fact]
         public void TextAlignmentChosenIsKeptThroughTheObject()
         {
             using (frmMain main = new frmMain())

@@ -20,8 +20,8 @@ namespace CustomComponent
             get { return this.dataValue; }
             set
             {
-                // 書式で丸めた表示から値を読み戻さない
-                this.dataValue = value;
+                // 範囲外は近い方の境界にする（書式で丸めた表示から値を読み戻さない）
+                this.dataValue = RNumInput.Limit(value, this.MinValue, this.MaxValue);
                 this.isSetting = true;
                 this.Text = this.dataValue.ToString(this.numberFormat);
                 this.isSetting = false;
@@ -82,13 +82,13 @@ namespace CustomComponent
         }
 
         /// <summary>
-        /// 離れるときに空欄を既定値に（IsEmptyPermit なら空欄のまま）、範囲外を境界にする（Leave の前）
+        /// 離れるときに空欄を既定値に（IsEmptyPermit なら空欄のまま）、表示どおりに丸め、範囲外を境界にする（Leave の前）
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
             if (!this.IsEmptyPermit || this.Text.Trim().Length > 0)
             {
-                this.DataValue = RNumInput.Fix(this.Text, this.dataValue, this.DefaultValue, this.MinValue, this.MaxValue);
+                this.DataValue = RNumInput.Fix(this.Text, this.dataValue, this.DefaultValue, this.numberFormat);
             }
             base.OnLeave(e);
         }

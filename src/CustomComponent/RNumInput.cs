@@ -28,11 +28,19 @@ namespace CustomComponent
         }
 
         /// <summary>
-        /// 入力を離れるときの値（空欄は既定値、範囲外は近い方の境界）
+        /// 入力を離れるときの値（空欄は既定値、書式で丸めた表示どおりの値）
         /// </summary>
-        public static double Fix(string text, double value, double defaultValue, double min, double max)
+        public static double Fix(string text, double value, double defaultValue, string format)
         {
-            return Math.Max(min, Math.Min(max, text.Trim().Length == 0 ? defaultValue : value));
+            return double.Parse((text.Trim().Length == 0 ? defaultValue : value).ToString(format), NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>
+        /// 範囲外の値を近い方の境界にする
+        /// </summary>
+        public static double Limit(double value, double min, double max)
+        {
+            return Math.Max(min, Math.Min(max, value));
         }
     }
 }

@@ -20,8 +20,8 @@ namespace CustomComponent
             get { return this.dataValue; }
             set
             {
-                // 書式で丸めた表示から値を読み戻さない
-                this.dataValue = value;
+                // 範囲外は近い方の境界にする（書式で丸めた表示から値を読み戻さない）
+                this.dataValue = RNumInput.Limit(value, this.MinValue, this.MaxValue);
                 this.isSetting = true;
                 this.Text = this.DataValueString;
                 this.isSetting = false;
@@ -81,11 +81,11 @@ namespace CustomComponent
         }
 
         /// <summary>
-        /// 離れるときに空欄を既定値に、範囲外を境界にする（Leave の前）
+        /// 離れるときに空欄を既定値に、表示どおりに丸め、範囲外を境界にする（Leave の前）
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
-            this.DataValue = RNumInput.Fix(this.Text, this.dataValue, this.DefaultValue, this.MinValue, this.MaxValue);
+            this.DataValue = RNumInput.Fix(this.Text, this.dataValue, this.DefaultValue, this.numberFormat);
             base.OnLeave(e);
         }
     }
