@@ -1,4 +1,5 @@
 using CustomComponent;
+using SakuraControl.SakuraBar.GraphPaper;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -83,6 +84,29 @@ namespace VeltaTor.Tests
                 DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
                     f => shown = DialogRunner.Find<RNumTextBox>(f, "txtStartRow").DataValue, false);
                 Assert.Equal(2, shown);
+            }
+        }
+
+        [Fact]
+        public void StartAndEndRowsFollowARaisedTitleRow()
+        {
+            using (frmMain main = new frmMain())
+            {
+                RGraphPaperPanel paper = DialogRunner.Find<RGraphPaperPanel>(main, "graphPaper");
+                System.Func<System.Action<frmLabel>, double[]> ok = act =>
+                {
+                    DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"), act);
+                    return new double[] { paper.FieldNameRow, paper.DataStartRow, paper.DataEndRow };
+                };
+                // 「行目」を選び、データ行は表示のまま
+                Assert.Equal(new double[] { 1, 2, 0 }, ok(f => DialogRunner.Find<RadioButton>(f, "rdoFieldName").Checked = true));
+                Assert.Equal(new double[] { 3, 4, 0 }, ok(f => DialogRunner.Find<RNumTextBox>(f, "txtFieldNameRow").Text = "3"));
+                Assert.Equal(new double[] { 3, 7, 7 }, ok(f =>
+                {
+                    DialogRunner.Find<RadioButton>(f, "rdoEnd").Checked = true;
+                    DialogRunner.Find<RNumTextBox>(f, "txtEndRow").Text = "5";
+                    DialogRunner.Find<RNumTextBox>(f, "txtStartRow").Text = "7";
+                }));
             }
         }
 

@@ -10,6 +10,7 @@ namespace CustomComponent
     {
         private double dataValue;
         private string numberFormat = "";
+        private double minValue = double.MinValue;
         private bool isSetting;
 
         /// <summary>
@@ -48,9 +49,13 @@ namespace CustomComponent
         public double MaxValue { get; set; } = double.MaxValue;
 
         /// <summary>
-        /// 最小値
+        /// 最小値（今の値より上げたときは値も最小値にする）
         /// </summary>
-        public double MinValue { get; set; } = double.MinValue;
+        public double MinValue
+        {
+            get { return this.minValue; }
+            set { this.minValue = value; if (this.dataValue < value) this.DataValue = value; }
+        }
 
         /// <summary>
         /// 表示書式
