@@ -668,12 +668,10 @@ namespace VeltaTor
 
             // afterLen is taken before Text is replaced, because assigning Text moves the caret
             // back to the start. Example: caret at 3 and an eight-character placeholder gives 11.
-            // Only the insert branch reaches the caret, scroll and focus steps below.
             if (txt.SelectionLength > 0)
             {
                 // テキストが選択されている場合は置換
                 txt.Text = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, value);
-                return;
             }
             else
             {

@@ -303,8 +303,11 @@ namespace VeltaTor
             {
                 MessageBox.Show(ERR003, ERR001, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.DialogResult = DialogResult.None;
-                System.Environment.Exit(-1);
+                // Mono closes a modal form as soon as DialogResult is set, so OK is set only
+                // after the save succeeds.
+                return;
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -302,7 +302,7 @@ namespace VeltaTor {
 					rAutoInputBarcode.VerifyInputData();
 				} catch (Exception ex) {
 					rAutoInputBarcode.Focus();
-					MessageBox.Show(ex.Message, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(ex.Message, rdoAutoCount.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 			}

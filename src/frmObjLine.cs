@@ -32,8 +32,10 @@ namespace VeltaTor
             btnBTLine.Tag = 5;
             btmCircle.Tag = 6;
             // Start with the top line selected, matching btnTop's red highlight from the designer
-            // and the size loaded by SetObject.
+            // and the size loaded by SetObject. The first line button entered takes the highlight
+            // from btnTop.
             clickButtonTag = (int)btnTop.Tag;
+            leaveButton = btnTop;
 
             //ポップアップメニュ作成
             MakePopupMenu();

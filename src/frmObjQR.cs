@@ -122,7 +122,7 @@ namespace VeltaTor
                 if (msg.Length > 0)
                 {
                     txtData.Focus();
-                    MessageBox.Show(msg, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(msg, rdoAutoCount.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.DialogResult = DialogResult.None;
                     return;
                 }
@@ -159,6 +159,8 @@ namespace VeltaTor
             // dialogs edit, so cancelling this dialog leaves the original unchanged.
             obj.Assign(this.qrObject);
 
+            // GS1QR is offered only for an object that already has it.
+            if (qr.QRType != REnum.EnumQROption.QR) this.cmbQRType.Items.Add("GS1QR");
             this.cmbQRType.SelectedIndex = qr.QRType == REnum.EnumQROption.QR ? 0 : 1;
 
             rdoTextData.Checked = qr.UseData == RObjBase.EnumUseData.TEXT;

@@ -237,7 +237,7 @@ namespace VeltaTor
                 catch (Exception ex)
                 {
                     rAutoNumInput.Focus();
-                    MessageBox.Show(ex.Message, rdoTextData.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, rdoAutoCount.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // Mono closes a modal form as soon as DialogResult is set, so OK is set only
                     // after the check passes.
                     return;

@@ -147,30 +147,6 @@ namespace VeltaTor.Tests
             }
         }
 
-        /// <summary>
-        /// OKを押し、出たメッセージを閉じて、その見出しを返す（画面は閉じ始めない）
-        /// </summary>
-        private static string ClickOkRefused(Form dlg)
-        {
-            string caption = null;
-            bool closing = false;
-            dlg.FormClosing += (s, e) => closing = true;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box == null) return;
-                    caption = box.Text;
-                    box.Close();
-                };
-                timer.Start();
-                DialogRunner.Find<Button>(dlg, "btnOk").PerformClick();
-            }
-            Assert.False(closing);
-            return caption;
-        }
-
         [Fact]
         public void BarcodeDialogStaysOpenOnBadCheckDigit()
         {
@@ -180,7 +156,7 @@ namespace VeltaTor.Tests
                 {
                     TextBox data = DialogRunner.Find<TextBox>(f, "txtData1");
                     data.Text = "4901234567891";
-                    Assert.Equal(DialogRunner.Find<RadioButton>(f, "rdoTextData").Text, ClickOkRefused(f));
+                    Assert.Equal(DialogRunner.Find<RadioButton>(f, "rdoTextData").Text, DialogRunner.ClickOkRefused(f));
                     data.Text = "4901234567894";
                 });
             }
@@ -195,7 +171,7 @@ namespace VeltaTor.Tests
                 {
                     DialogRunner.Find<RadioButton>(f, "rdoAutoCount").Checked = true;
                     DialogRunner.Find<TextBox>(f, "txtStartNum").Text = "";
-                    Assert.NotNull(ClickOkRefused(f));
+                    Assert.NotNull(DialogRunner.ClickOkRefused(f));
                     DialogRunner.Find<TextBox>(f, "txtStartNum").Text = "8";
                 });
             }

@@ -38,6 +38,30 @@ namespace VeltaTor.Tests
         }
 
         /// <summary>
+        /// OKを押し、出たメッセージを閉じて、その見出しを返す（画面は閉じ始めない）
+        /// </summary>
+        public static string ClickOkRefused(Form dlg)
+        {
+            string caption = null;
+            bool closing = false;
+            dlg.FormClosing += (s, e) => closing = true;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    caption = box.Text;
+                    box.Close();
+                };
+                timer.Start();
+                DialogRunner.Find<Button>(dlg, "btnOk").PerformClick();
+            }
+            Assert.False(closing);
+            return caption;
+        }
+
+        /// <summary>
         /// 名前でコントロールを探す
         /// </summary>
         public static T Find<T>(Control parent, string name) where T : Control

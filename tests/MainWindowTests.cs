@@ -29,8 +29,15 @@ namespace VeltaTor.Tests
         {
             using (frmMain main = new frmMain())
             {
-                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
-                    f => DialogRunner.Find<RNumTextBox>(f, "txtW").DataValue = 55);
+                DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"), f =>
+                {
+                    DialogRunner.Find<RNumTextBox>(f, "txtW").DataValue = 55;
+                    // プリンタ設定を保存できなければ、メッセージを出して開いたまま
+                    string path = f.PrinterSettingFilePath;
+                    f.PrinterSettingFilePath = System.IO.Path.GetTempPath();
+                    Assert.Equal("プリンタ", DialogRunner.ClickOkRefused(f));
+                    f.PrinterSettingFilePath = path;
+                });
                 DialogRunner.Run<frmLabel>(() => DialogRunner.Click(main, "mnuLabel"),
                     f => DialogRunner.Find<RNumTextBox>(f, "txtW").DataValue = 77, false);
                 double shown = 0;

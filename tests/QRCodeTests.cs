@@ -83,6 +83,14 @@ namespace VeltaTor.Tests
                 }, false);
                 Assert.Equal("12345", data);
                 Assert.Equal((int)RObjQR.EnumMode.Numeric, mode);
+
+                // GS1QRのオブジェクトはその種類で開く
+                RObjQR qr = (RObjQR)typeof(frmMain).GetField("qrObject", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                qr.QRType = REnum.EnumQROption.GS1QR;
+                string type = null;
+                DialogRunner.Run<frmObjQR>(() => DialogRunner.Click(main, "mnuQR"), f => type = DialogRunner.Find<ComboBox>(f, "cmbQRType").Text);
+                Assert.Equal("GS1QR", type);
+                Assert.Equal(REnum.EnumQROption.GS1QR, qr.QRType);
             }
         }
 
