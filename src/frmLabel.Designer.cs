@@ -580,7 +580,7 @@ namespace VeltaTor
             this.btnSheet.TabIndex = 3;
             this.btnSheet.Text = "サブ指定";
             this.btnSheet.UseVisualStyleBackColor = true;
-            this.btnSheet.Click += new System.EventHandler(this.bthSheet_Click);
+            this.btnSheet.Click += new System.EventHandler(this.btnSheet_Click);
             // 
             // grpTitleRow
             // 

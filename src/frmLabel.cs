@@ -233,7 +233,7 @@ namespace VeltaTor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bthSheet_Click(object sender,EventArgs e)
+        private void btnSheet_Click(object sender,EventArgs e)
         {
             // With no data file chosen there is nothing to list.
             if (this.txtDataFilePath.Text.Length <= 0)
@@ -286,8 +286,8 @@ namespace VeltaTor
             }
 
             this.txtPrinter.Text = this.printDoc.PrinterSettings.PrinterName;
-            this.txtPrinterDpiH.DataValue = (double)dpi.Width;
-            this.txtPrinterDpiV.DataValue = (double)dpi.Height;
+            this.txtPrinterDpiH.DataValue = dpi.Width;
+            this.txtPrinterDpiV.DataValue = dpi.Height;
         }
 
         /// <summary>
