@@ -34,7 +34,7 @@ namespace VeltaTor
         private System.Windows.Forms.CheckBox chkAllSize;
         private CustomComponent.RGradientButton btnBTLine;
         private CustomComponent.RGradientButton btnTBLine;
-        private CustomComponent.RGradientButton btmCircle;
+        private CustomComponent.RGradientButton btnCircle;
         private CustomComponent.RGradientButton btnRight;
         private CustomComponent.RGradientButton btnLeft;
         private CustomComponent.RGradientButton btnBottom;
@@ -70,7 +70,7 @@ namespace VeltaTor
             this.pnlDiagonal = new CustomComponent.RGradientPanel();
             this.btnBTLine = new CustomComponent.RGradientButton();
             this.btnTBLine = new CustomComponent.RGradientButton();
-            this.btmCircle = new CustomComponent.RGradientButton();
+            this.btnCircle = new CustomComponent.RGradientButton();
             this.btnRight = new CustomComponent.RGradientButton();
             this.btnLeft = new CustomComponent.RGradientButton();
             this.btnBottom = new CustomComponent.RGradientButton();
@@ -180,7 +180,7 @@ namespace VeltaTor
             this.pnlDiagonal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.pnlDiagonal.Controls.Add(this.btnBTLine);
             this.pnlDiagonal.Controls.Add(this.btnTBLine);
-            this.pnlDiagonal.Controls.Add(this.btmCircle);
+            this.pnlDiagonal.Controls.Add(this.btnCircle);
             this.pnlDiagonal.Controls.Add(this.btnRight);
             this.pnlDiagonal.Controls.Add(this.btnLeft);
             this.pnlDiagonal.Controls.Add(this.btnBottom);
@@ -225,20 +225,20 @@ namespace VeltaTor
             this.btnTBLine.Enter += new System.EventHandler(this.btnLine_Enter);
             this.btnTBLine.Leave += new System.EventHandler(this.btnLine_Leave);
             // 
-            // btmCircle
+            // btnCircle
             // 
-            this.btmCircle.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btmCircle.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
-            this.btmCircle.Location = new System.Drawing.Point(74, 95);
-            this.btmCircle.Name = "btmCircle";
-            this.btmCircle.Size = new System.Drawing.Size(58, 20);
-            this.btmCircle.StartColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.btmCircle.TabIndex = 3;
-            this.btmCircle.Text = "内円";
-            this.btmCircle.UseVisualStyleBackColor = true;
-            this.btmCircle.Click += new System.EventHandler(this.btnLine_Click);
-            this.btmCircle.Enter += new System.EventHandler(this.btnLine_Enter);
-            this.btmCircle.Leave += new System.EventHandler(this.btnLine_Leave);
+            this.btnCircle.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCircle.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
+            this.btnCircle.Location = new System.Drawing.Point(74, 95);
+            this.btnCircle.Name = "btnCircle";
+            this.btnCircle.Size = new System.Drawing.Size(58, 20);
+            this.btnCircle.StartColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.btnCircle.TabIndex = 3;
+            this.btnCircle.Text = "内円";
+            this.btnCircle.UseVisualStyleBackColor = true;
+            this.btnCircle.Click += new System.EventHandler(this.btnLine_Click);
+            this.btnCircle.Enter += new System.EventHandler(this.btnLine_Enter);
+            this.btnCircle.Leave += new System.EventHandler(this.btnLine_Leave);
             // 
             // btnRight
             // 

@@ -30,7 +30,7 @@ namespace VeltaTor
             btnBottom.Tag = 3;
             btnTBLine.Tag = 4;
             btnBTLine.Tag = 5;
-            btmCircle.Tag = 6;
+            btnCircle.Tag = 6;
             // Start with the top line selected, matching btnTop's red highlight from the designer
             // and the size loaded by SetObject. The first line button entered takes the highlight
             // from btnTop.
