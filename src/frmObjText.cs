@@ -249,7 +249,7 @@ namespace VeltaTor
         [System.Diagnostics.DebuggerStepThrough()]
         public void SetObject(RGraphPaperPanel graph, RObjBase obj)
         {
-            RObjText objSp = (RObjText)obj;
+            RObjText text = (RObjText)obj;
 
             // 一時オブジェクトに一旦設定
             obj.Assign(txtObject);
@@ -261,9 +261,9 @@ namespace VeltaTor
             // データ入力と差し込みはどちらか
             try
             {
-                this.rdoTextData.Checked = objSp.UseData == RObjBase.EnumUseData.None;
-                this.rdoAutoCount.Checked = objSp.UseData == RObjBase.EnumUseData.AutoCount;
-                this.rdoTextFile.Checked = objSp.UseData == RObjBase.EnumUseData.Fields;
+                this.rdoTextData.Checked = text.UseData == RObjBase.EnumUseData.None;
+                this.rdoAutoCount.Checked = text.UseData == RObjBase.EnumUseData.AutoCount;
+                this.rdoTextFile.Checked = text.UseData == RObjBase.EnumUseData.Fields;
             }
             finally
             {
@@ -271,27 +271,27 @@ namespace VeltaTor
             }
 
             // データ入力
-            this.txtData.Text = objSp.Data;
+            this.txtData.Text = text.Data;
 
             // 連番
-            this.rAutoNumInput.HeadStr = objSp.AutoNumberHeader;
-            this.rAutoNumInput.StartNum = objSp.AutoNumberStart;
-            this.rAutoNumInput.Format = objSp.AutoNumberFormat;
-            this.rAutoNumInput.IncNum = objSp.AutoNumberInc;
-            this.rAutoNumInput.AddNum = objSp.AutoNumberAdd;
-            this.rAutoNumInput.CopyNum = objSp.AutoNumberCopy;
+            this.rAutoNumInput.HeadStr = text.AutoNumberHeader;
+            this.rAutoNumInput.StartNum = text.AutoNumberStart;
+            this.rAutoNumInput.Format = text.AutoNumberFormat;
+            this.rAutoNumInput.IncNum = text.AutoNumberInc;
+            this.rAutoNumInput.AddNum = text.AutoNumberAdd;
+            this.rAutoNumInput.CopyNum = text.AutoNumberCopy;
 
             // ファイル入力
-            this.rdoTextFile.Checked = objSp.UseData == RObjBase.EnumUseData.Fields;
+            this.rdoTextFile.Checked = text.UseData == RObjBase.EnumUseData.Fields;
             // Columns must hold at least one entry. UpdateObject always stores a one-element
             // array.
-            this.txtColumn.DataValue = objSp.Columns[0];
-            this.chkHonorific.Checked = objSp.DoPrintHonorific;
+            this.txtColumn.DataValue = text.Columns[0];
+            this.chkHonorific.Checked = text.DoPrintHonorific;
             this.txtHonorific.Enabled = this.chkHonorific.Checked;
-            this.txtHonorific.Text = objSp.HonorificText;
+            this.txtHonorific.Text = text.HonorificText;
 
             // フォント
-            this.newFont = objSp.PrintFont;
+            this.newFont = text.PrintFont;
             // Without the flag, the index change would call SetFont while cmbFontSize still holds
             // its old value. That would rebuild newFont with the new name and a stale size.
             this.isStopEvent = true;
@@ -300,40 +300,40 @@ namespace VeltaTor
             this.isStopEvent = false;
 
             // 文字色
-            this.pnlForeColor.BackColor = objSp.ForeColor;
+            this.pnlForeColor.BackColor = text.ForeColor;
 
             // 回転
-            this.cmbRotate.SelectedIndex = (int)objSp.Rotate - 1; // Rotateが1～4なので
+            this.cmbRotate.SelectedIndex = (int)text.Rotate - 1; // Rotateが1～4なので
 
             // 文字方向
-            this.chkColumnar.Checked = objSp.IsColumnarWrite;
+            this.chkColumnar.Checked = text.IsColumnarWrite;
 
             // 縦横拡大
-            this.txtExpRateH.DataValue = objSp.ExpRateH;
-            this.txtExpRateV.DataValue = objSp.ExpRateV;
+            this.txtExpRateH.DataValue = text.ExpRateH;
+            this.txtExpRateV.DataValue = text.ExpRateV;
 
             // 文字折り返し
-            this.rdoOptionCut.Checked = objSp.TextChangeLine
+            this.rdoOptionCut.Checked = text.TextChangeLine
                                             == RObjText.EnumTextLine.NoChange;
-            this.rdoOptionAuto.Checked = objSp.TextChangeLine
+            this.rdoOptionAuto.Checked = text.TextChangeLine
                                             == RObjText.EnumTextLine.AutoLine;
-            this.rdoOptionEqual.Checked = objSp.TextChangeLine
+            this.rdoOptionEqual.Checked = text.TextChangeLine
                                             == RObjText.EnumTextLine.EqualDistribution;
-            this.rdoOptionScaleDown.Checked = objSp.TextChangeLine
+            this.rdoOptionScaleDown.Checked = text.TextChangeLine
                                             == RObjText.EnumTextLine.ReductionFit;
 
             // 文字配置位置
-            this.rSelectAlignButtons.SetAllAlignButtonColor(objSp.TextAlign);
+            this.rSelectAlignButtons.SetAllAlignButtonColor(text.TextAlign);
 
             // ロック状態
-            this.chkLock.Checked = objSp.IsLocked;
+            this.chkLock.Checked = text.IsLocked;
 
             // 差込データのプレビュー
             using (RFileRead fileRead = new RFileRead())
             {
                 // Text files are previewed up to 256 columns. Other types use the panel's column
                 // limit.
-                List<string> arrHeader = fileRead.FileRead(
+                List<string> dataAry = fileRead.FileRead(
                     graph.FilePath, 
                     graph.SheetName,
                     graph.FieldNameRow,
@@ -348,7 +348,7 @@ namespace VeltaTor
                 // Header text stays on one line.
                 grdData.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.False;
 
-                this.grdData.SetGridFromList(arrHeader, fileRead.Separator,
+                this.grdData.SetGridFromList(dataAry, fileRead.Separator,
                                         DataGridViewColumnSortMode.NotSortable);
 
                 // The corner header gets a caption only when there is data to show.
@@ -366,62 +366,62 @@ namespace VeltaTor
         [System.Diagnostics.DebuggerStepThrough()]
         public void UpdateObject(RObjBase obj)
         {
-            RObjText objSp = (RObjText)obj;
+            RObjText text = (RObjText)obj;
 
             // 一時オブジェクトに一旦設定
-            this.txtObject.Assign(objSp);
+            this.txtObject.Assign(text);
 
             // データ入力と差し込みはどちらか
             if (this.rdoTextData.Checked)
-                objSp.UseData = RObjBase.EnumUseData.None;
+                text.UseData = RObjBase.EnumUseData.None;
             else if (this.rdoAutoCount.Checked)
-                objSp.UseData = RObjBase.EnumUseData.AutoCount;
+                text.UseData = RObjBase.EnumUseData.AutoCount;
             else
-                objSp.UseData = RObjBase.EnumUseData.Fields;
+                text.UseData = RObjBase.EnumUseData.Fields;
 
             // データ入力
-            objSp.Data = this.txtData.Text;
-            objSp.Columns = new int[] { (int)this.txtColumn.DataValue };
-            objSp.DoPrintHonorific = this.chkHonorific.Checked;
-            objSp.HonorificText = this.txtHonorific.Text;
+            text.Data = this.txtData.Text;
+            text.Columns = new int[] { (int)this.txtColumn.DataValue };
+            text.DoPrintHonorific = this.chkHonorific.Checked;
+            text.HonorificText = this.txtHonorific.Text;
 
             // 連番
-            objSp.AutoNumberHeader = this.rAutoNumInput.HeadStr;
-            objSp.AutoNumberStart = this.rAutoNumInput.StartNum;
-            objSp.AutoNumberFormat = this.rAutoNumInput.Format;
-            objSp.AutoNumberInc = this.rAutoNumInput.IncNum;
-            objSp.AutoNumberAdd = this.rAutoNumInput.AddNum;
-            objSp.AutoNumberCopy = this.rAutoNumInput.CopyNum;
+            text.AutoNumberHeader = this.rAutoNumInput.HeadStr;
+            text.AutoNumberStart = this.rAutoNumInput.StartNum;
+            text.AutoNumberFormat = this.rAutoNumInput.Format;
+            text.AutoNumberInc = this.rAutoNumInput.IncNum;
+            text.AutoNumberAdd = this.rAutoNumInput.AddNum;
+            text.AutoNumberCopy = this.rAutoNumInput.CopyNum;
 
             // フォント
-            objSp.PrintFont = this.newFont;
-            objSp.ForeColor = this.pnlForeColor.BackColor;
+            text.PrintFont = this.newFont;
+            text.ForeColor = this.pnlForeColor.BackColor;
 
             // 回転
-            objSp.Rotate = (RObjText.EnumRotation)(this.cmbRotate.SelectedIndex + 1);
+            text.Rotate = (RObjText.EnumRotation)(this.cmbRotate.SelectedIndex + 1);
 
             // 文字方向
-            objSp.IsColumnarWrite = this.chkColumnar.Checked;
+            text.IsColumnarWrite = this.chkColumnar.Checked;
 
             // 縦横拡大
-            objSp.ExpRateH = (int)this.txtExpRateH.DataValue;
-            objSp.ExpRateV = (int)this.txtExpRateV.DataValue;
+            text.ExpRateH = (int)this.txtExpRateH.DataValue;
+            text.ExpRateV = (int)this.txtExpRateV.DataValue;
 
             // 文字折り返し
             if (this.rdoOptionCut.Checked)
-                objSp.TextChangeLine = RObjText.EnumTextLine.NoChange;
+                text.TextChangeLine = RObjText.EnumTextLine.NoChange;
             else if (this.rdoOptionAuto.Checked)
-                objSp.TextChangeLine = RObjText.EnumTextLine.AutoLine;
+                text.TextChangeLine = RObjText.EnumTextLine.AutoLine;
             else if (this.rdoOptionEqual.Checked)
-                objSp.TextChangeLine = RObjText.EnumTextLine.EqualDistribution;
+                text.TextChangeLine = RObjText.EnumTextLine.EqualDistribution;
             else
-                objSp.TextChangeLine = RObjText.EnumTextLine.ReductionFit;
+                text.TextChangeLine = RObjText.EnumTextLine.ReductionFit;
 
             // 文字配置位置
-            objSp.TextAlign = this.rSelectAlignButtons.GetActiveAlign();
+            text.TextAlign = this.rSelectAlignButtons.GetActiveAlign();
 
             // ロック状態
-            objSp.IsLocked = this.chkLock.Checked;
+            text.IsLocked = this.chkLock.Checked;
         }
     }
 }
