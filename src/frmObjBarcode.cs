@@ -584,7 +584,7 @@ namespace VeltaTor {
 				rdoAutoCount.Text = "連続したバーコードを作成する場合（コピー）";
 			} else if ((barcode == REnum.EnumBarcode.UPC && barcodeOption == 1) ||
 					   barcode == REnum.EnumBarcode.GS1128 ||
-					   (barcode == REnum.EnumBarcode.GS1DataBar && (barcodeOption == 5 || barcodeOption == 6)) ||
+					   (barcode == REnum.EnumBarcode.GS1DataBar && (barcodeOption == (int)REnum.EnumGS1DataBarOption.EXPANDED || barcodeOption == (int)REnum.EnumGS1DataBarOption.EXPANDED_STACK)) ||
 					   barcode == REnum.EnumBarcode.DAKUTEN) {
 				rdoAutoCount.Text = "連続したバーコードを作成する場合（コピー）";
 			} else {

@@ -58,7 +58,7 @@ namespace SakuraControl.SakuraBar.AutoInput
             this.SetNumbering(!((barcode == REnum.EnumBarcode.JAN && option != 0) ||
                                 (barcode == REnum.EnumBarcode.UPC && option == 1) ||
                                 barcode == REnum.EnumBarcode.GS1128 ||
-                                (barcode == REnum.EnumBarcode.GS1DataBar && option >= 5) ||
+                                (barcode == REnum.EnumBarcode.GS1DataBar && option >= (int)REnum.EnumGS1DataBarOption.EXPANDED) ||
                                 barcode == REnum.EnumBarcode.DAKUTEN));
             this.lblData2.Visible = this.txtData2.Visible = barcode == REnum.EnumBarcode.JAN && option == 1;
         }

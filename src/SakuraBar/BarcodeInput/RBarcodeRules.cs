@@ -52,8 +52,8 @@ namespace SakuraControl.SakuraBar.BarcodeInput
                 case REnum.EnumBarcode.GS1128:
                     return option == 1 ? "(91)と数字42桁" : option == 2 ? "(00)と数字17桁（チェックデジット付きは18桁）" : "(AI)データの繰り返し";
                 case REnum.EnumBarcode.GS1DataBar:
-                    maxLength = option < 5 ? 14 : maxLength;
-                    return option == 4 ? "0か1で始まる数字13桁（チェックデジット付きは14桁）" : option < 5 ? "数字13桁（チェックデジット付きは14桁）" : "(AI)データの繰り返し";
+                    maxLength = option < (int)REnum.EnumGS1DataBarOption.EXPANDED ? 14 : maxLength;
+                    return option == (int)REnum.EnumGS1DataBarOption.LIMITED ? "0か1で始まる数字13桁（チェックデジット付きは14桁）" : option < (int)REnum.EnumGS1DataBarOption.EXPANDED ? "数字13桁（チェックデジット付きは14桁）" : "(AI)データの繰り返し";
                 case REnum.EnumBarcode.DAKUTEN:
                     return "郵便番号7桁と住所表示番号（数字、英大文字、-）";
             }
@@ -118,14 +118,14 @@ namespace SakuraControl.SakuraBar.BarcodeInput
                     }
                     break;
                 case REnum.EnumBarcode.GS1DataBar:
-                    if (option >= 5)
+                    if (option >= (int)REnum.EnumGS1DataBarOption.EXPANDED)
                     {
                         string s = ElementString(data);
                         if (s.Length > (s.All(char.IsDigit) ? 74 : 41)) throw new ArgumentException(BadLength + "（数字74桁、英数字41文字まで）");
                         break;
                     }
                     Gtin(data, 13, 0, null);
-                    if (option == 4 && data[0] > '1') throw new ArgumentException("リミテッドは0か1で始まる数字です");
+                    if (option == (int)REnum.EnumGS1DataBarOption.LIMITED && data[0] > '1') throw new ArgumentException("リミテッドは0か1で始まる数字です");
                     break;
                 case REnum.EnumBarcode.DAKUTEN:
                     Match m = Regex.Match(data, @"^[0-9]{3}-?[0-9]{4}([0-9A-Z-]*)\z");
