@@ -33,9 +33,9 @@ namespace CustomClass
             string ppd = Marshal.PtrToStringAnsi(cupsGetPPD(doc.PrinterSettings.PrinterName));
             string line = File.ReadLines(ppd).First(l => l.StartsWith("*DefaultResolution:"));
             File.Delete(ppd);
-            Match dpi = Regex.Match(line, @"(\d+)(x(\d+))?dpi");
-            float x = float.Parse(dpi.Groups[1].Value);
-            return new SizeF(x, dpi.Groups[3].Success ? float.Parse(dpi.Groups[3].Value) : x);
+            Match match = Regex.Match(line, @"(\d+)(x(\d+))?dpi");
+            float x = float.Parse(match.Groups[1].Value);
+            return new SizeF(x, match.Groups[3].Success ? float.Parse(match.Groups[3].Value) : x);
         }
     }
 }
